@@ -103,7 +103,7 @@ namespace TWSPICom
             }
             else
             {
-                if ((SWDtB.Text.Length % ControlBitCount) != 0)
+                if ((SWDtB.Text.Length % DataBitCount) != 0)
                 {
                     CommLB.Items.Add("Data bits dismatch!");
                     return;
@@ -113,7 +113,7 @@ namespace TWSPICom
                     int j = HexStrToValue(SWDtB.Text.Substring(i, 1));
                     if (j > 1)
                     {
-                        CommLB.Items.Add("Control bits error, not bit stream!");
+                        CommLB.Items.Add("Data bits error, not bit stream!");
                         return;
                     }
                     if (j != 0)
