@@ -40,11 +40,11 @@ namespace TWSPICom
             {
             ControlBitCount = decimal.ToInt32(CBNUpDown.Value);   // this will get first decimal point number, ignore the rest
             DataBitCount = decimal.ToInt32(DBNUpDown.Value);   // this will get first decimal point number, ignore the rest            
-            byte* OutData = (byte*)Marshal.AllocHGlobal((ControlBitCount + 7) / 8 + 1).ToPointer();
-            for (i = 0; i < (ControlBitCount + 7) / 8 + 1; i++)
+            byte* OutData = stackalloc byte[(Math.Max(ControlBitCount, SCDtB.Text.Length * 4) + 7) / 8 + 1];
+            for (i = 0; i < (Math.Max(ControlBitCount, SCDtB.Text.Length * 4) + 7) / 8 + 1; i++)
                 OutData[i] = 0;
-            byte* InData = (byte*)Marshal.AllocHGlobal((DataBitCount + 7) / 8 + 1).ToPointer();
-            for (i = 0; i < (DataBitCount + 7) / 8 + 1; i++)
+            byte* InData = stackalloc byte[(Math.Max(DataBitCount, SWDtB.Text.Length * 4) + 7) / 8 + 1];
+            for (i = 0; i < (Math.Max(DataBitCount, SWDtB.Text.Length * 4) + 7) / 8 + 1; i++)
                 InData[i] = 0;
            
             //Parser Control bits
@@ -66,7 +66,7 @@ namespace TWSPICom
             }
             else
             {
-                if ((SCDtB.Text.Length % ControlBitCount) != 0)
+                if (ControlBitCount != 0 && (SCDtB.Text.Length % ControlBitCount) != 0)
                 {
                     CommLB.Items.Add("Control bits dismatch!");
                     return;
@@ -103,7 +103,7 @@ namespace TWSPICom
             }
             else
             {
-                if ((SWDtB.Text.Length % DataBitCount) != 0)
+                if (DataBitCount != 0 && (SWDtB.Text.Length % DataBitCount) != 0)
                 {
                     CommLB.Items.Add("Data bits dismatch!");
                     return;
@@ -185,12 +185,15 @@ namespace TWSPICom
             {
             byte* Out = (byte*)Marshal.AllocHGlobal(out_byte_num).ToPointer();
             byte* In = (byte*)Marshal.AllocHGlobal(1).ToPointer();
-            *In = (byte)HexStrToValue(SWDtB.Text.Substring(0, 2));
+            *In = (byte)HexStrToValue((SWDtB.Text + "00").Substring(0, 2));
             TWI2C.SPI_ReadCommand((UInt16)out_byte_num, Out, (UInt16)8, In);
             for (i = 0; i < out_byte_num; i++)
             {
                 CommLB.Items.Add("GetData " + ValueToHexStr(Out[i]));
-            }}
+            }
+            Marshal.FreeHGlobal((IntPtr)Out);
+            Marshal.FreeHGlobal((IntPtr)In);
+            }
         }
 
         private void configSPI()
@@ -224,6 +227,7 @@ namespace TWSPICom
         private int HexStrToValue(string HexStr)
         {
             int Val = 0;
+            HexStr = HexStr.ToUpper();
             if (HexStr.Length > 1)
             {
                 switch (HexStr[0].ToString())

@@ -41,13 +41,23 @@ namespace TWSPICom
         {
             Find<NumericUpDown>("DBNUpDown").Value = 8;
             Assert.Equal(">>>11001000 10101011", Click("CWButton")[0]);
+            Find<TextBox>("SCDtB").Text = "c8";
+            Find<TextBox>("SWDtB").Text = "ab";
+            Assert.Equal(">>>11001000 10101011", Click("CWButton")[1]);
+            Find<TextBox>("SCDtB").Text = Find<TextBox>("SWDtB").Text = new string('F', 64);
+            string Ones = new string('1', 256);
+            Assert.Equal(">>>" + Ones + " " + Ones, Click("CWButton")[2]);
 
             Find<RadioButton>("CDBMrB").Checked = true;
             Find<RadioButton>("WDBMrB").Checked = true;
             Find<TextBox>("SCDtB").Text = "11001000";
             Find<TextBox>("SWDtB").Text = "1010";
             Find<NumericUpDown>("DBNUpDown").Value = 4;
-            Assert.Equal(">>>11001000 1010", Click("CWButton")[1]);
+            Assert.Equal(">>>11001000 1010", Click("CWButton")[3]);
+
+            Find<NumericUpDown>("CBNUpDown").Value = 0;
+            Find<NumericUpDown>("DBNUpDown").Value = 0;
+            Assert.Equal(">>> ", Click("CWButton")[4]);
         }
 
         [Fact]
@@ -78,6 +88,10 @@ namespace TWSPICom
 
             Find<TextBox>("RBtB").Text = "";
             Assert.Equal(3, Click("RButton").Count);
+
+            Find<TextBox>("RBtB").Text = "1";
+            Find<TextBox>("SWDtB").Text = "C";
+            Assert.Equal("GetData FF", Click("RButton")[3]);
         }
 
         [Fact]
