@@ -34,8 +34,6 @@ namespace TWSPICom
 
             //Decalre data
             int ControlBitCount = 0, DataBitCount = 0;
-            ControlBitCount = 0;
-            DataBitCount = 0;
             unsafe
             {
             ControlBitCount = decimal.ToInt32(CBNUpDown.Value);   // this will get first decimal point number, ignore the rest
@@ -143,7 +141,7 @@ namespace TWSPICom
             }
 
             //Open SPI interface and output control bits and data bits
-            TWI2C.SPI_SendCommand((byte*)OutData, (UInt32)ControlBitCount, (byte*)InData, (UInt32)DataBitCount);
+            TWI2C.SPI_SendCommand(OutData, (UInt32)ControlBitCount, InData, (UInt32)DataBitCount);
 
             RowStr = ">>>";
 
@@ -186,7 +184,7 @@ namespace TWSPICom
             byte* Out = (byte*)Marshal.AllocHGlobal(out_byte_num).ToPointer();
             byte* In = (byte*)Marshal.AllocHGlobal(1).ToPointer();
             *In = (byte)HexStrToValue((SWDtB.Text + "00").Substring(0, 2));
-            TWI2C.SPI_ReadCommand((UInt16)out_byte_num, Out, (UInt16)8, In);
+            TWI2C.SPI_ReadCommand((UInt16)out_byte_num, Out, 8, In);
             for (i = 0; i < out_byte_num; i++)
             {
                 CommLB.Items.Add("GetData " + ValueToHexStr(Out[i]));
@@ -329,9 +327,7 @@ namespace TWSPICom
         }
         private string ValueToHexStr(int Val)
         {
-            string Hi=null, Li=null;
-            Hi = "0";
-            Li = "0";
+            string Hi="0", Li="0";
             int i = Val / 16;
             if (i < 10)
             {
