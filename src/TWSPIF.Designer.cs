@@ -141,7 +141,7 @@ namespace TWSPICom
             }
 
             //Open SPI interface and output control bits and data bits
-            TWI2C.SPI_SendCommand(OutData, (UInt32)ControlBitCount, InData, (UInt32)DataBitCount);
+            TWSPI.SPI_SendCommand(OutData, (UInt32)ControlBitCount, InData, (UInt32)DataBitCount);
 
             RowStr = ">>>";
 
@@ -184,7 +184,7 @@ namespace TWSPICom
             byte* Out = (byte*)Marshal.AllocHGlobal(out_byte_num).ToPointer();
             byte* In = (byte*)Marshal.AllocHGlobal(1).ToPointer();
             *In = (byte)HexStrToValue((SWDtB.Text + "00").Substring(0, 2));
-            TWI2C.SPI_ReadCommand((UInt16)out_byte_num, Out, 8, In);
+            TWSPI.SPI_ReadCommand((UInt16)out_byte_num, Out, 8, In);
             for (i = 0; i < out_byte_num; i++)
             {
                 CommLB.Items.Add("GetData " + ValueToHexStr(Out[i]));
@@ -201,23 +201,23 @@ namespace TWSPICom
             //SPCLK's falling edge latch
             if (SLCPrB.Checked==true)
             {
-                TWI2C.SPI_ClockOutDataPosEdge(true);
-                TWI2C.SPI_SCLKStartCondition(true);
+                TWSPI.SPI_ClockOutDataPosEdge(true);
+                TWSPI.SPI_SCLKStartCondition(true);
             }
              //SPCLK's rasing edge latch
             else
             {
-                TWI2C.SPI_ClockOutDataPosEdge(false);
-                TWI2C.SPI_SCLKStartCondition(false);
+                TWSPI.SPI_ClockOutDataPosEdge(false);
+                TWSPI.SPI_SCLKStartCondition(false);
             }
             //Set SS's Polarity
             if (SSPHrB.Checked==true)
             {
-                TWI2C.SPI_SSStartCondition(false);
+                TWSPI.SPI_SSStartCondition(false);
             }
             else
             {
-                TWI2C.SPI_SSStartCondition(true);
+                TWSPI.SPI_SSStartCondition(true);
             }
            
         }

@@ -14,7 +14,7 @@ namespace TWSPICom
         {
             InitializeComponent();
         }
-        public TWDirectLink TWI2C=new TWDirectLink ();
+        public TWDirectLink TWSPI=new TWDirectLink ();
         public bool Closed = false;
 
         private void CWButton_Click(object sender, EventArgs e)
