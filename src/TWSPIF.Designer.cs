@@ -423,7 +423,7 @@ namespace TWSPICom
             this.CBNUpDown = new System.Windows.Forms.NumericUpDown();
             this.DBNLabel = new System.Windows.Forms.Label();
             this.CBNLabel = new System.Windows.Forms.Label();
-            this.WDgB = new System.Windows.Forms.GroupBox();
+            this.SCDgB = new System.Windows.Forms.GroupBox();
             this.CDBMrB = new System.Windows.Forms.RadioButton();
             this.CDHMrB = new System.Windows.Forms.RadioButton();
             this.SCDtB = new System.Windows.Forms.TextBox();
@@ -438,7 +438,7 @@ namespace TWSPICom
             this.CaDSgB.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DBNUpDown)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.CBNUpDown)).BeginInit();
-            this.WDgB.SuspendLayout();
+            this.SCDgB.SuspendLayout();
             this.SuspendLayout();
             // 
             // RButton
@@ -719,17 +719,17 @@ namespace TWSPICom
             this.CBNLabel.TabIndex = 0;
             this.CBNLabel.Text = "Control Bit Number :";
             // 
-            // WDgB
+            // SCDgB
             // 
-            this.WDgB.Controls.Add(this.CDBMrB);
-            this.WDgB.Controls.Add(this.CDHMrB);
-            this.WDgB.Controls.Add(this.SCDtB);
-            this.WDgB.Location = new System.Drawing.Point(405, 12);
-            this.WDgB.Name = "WDgB";
-            this.WDgB.Size = new System.Drawing.Size(289, 83);
-            this.WDgB.TabIndex = 17;
-            this.WDgB.TabStop = false;
-            this.WDgB.Text = "Command Data";
+            this.SCDgB.Controls.Add(this.CDBMrB);
+            this.SCDgB.Controls.Add(this.CDHMrB);
+            this.SCDgB.Controls.Add(this.SCDtB);
+            this.SCDgB.Location = new System.Drawing.Point(405, 12);
+            this.SCDgB.Name = "SCDgB";
+            this.SCDgB.Size = new System.Drawing.Size(289, 83);
+            this.SCDgB.TabIndex = 17;
+            this.SCDgB.TabStop = false;
+            this.SCDgB.Text = "Command Data";
             // 
             // CDBMrB
             // 
@@ -766,7 +766,7 @@ namespace TWSPICom
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(706, 469);
-            this.Controls.Add(this.WDgB);
+            this.Controls.Add(this.SCDgB);
             this.Controls.Add(this.CaDSgB);
             this.Controls.Add(this.ByteLabel);
             this.Controls.Add(this.RBtB);
@@ -797,8 +797,8 @@ namespace TWSPICom
             this.CaDSgB.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.DBNUpDown)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.CBNUpDown)).EndInit();
-            this.WDgB.ResumeLayout(false);
-            this.WDgB.PerformLayout();
+            this.SCDgB.ResumeLayout(false);
+            this.SCDgB.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -827,7 +827,7 @@ namespace TWSPICom
         private System.Windows.Forms.Label DBNLabel;
         private System.Windows.Forms.NumericUpDown DBNUpDown;
         private System.Windows.Forms.NumericUpDown CBNUpDown;
-        private System.Windows.Forms.GroupBox WDgB;
+        private System.Windows.Forms.GroupBox SCDgB;
         private System.Windows.Forms.RadioButton CDBMrB;
         private System.Windows.Forms.RadioButton CDHMrB;
         private System.Windows.Forms.TextBox SCDtB;
